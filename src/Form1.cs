@@ -131,9 +131,9 @@ namespace trivect {
             //now to make the log files
             //Format: CompassA, CompassB, CompassC, AngleA, AngleB, AngleC, TensionA, TensionB, TensionC, TreeID
             string LogStringOut = a_compass.Text + "," + b_compass.Text + "," + c_compass.Text + "," + tb_a_angle.Text + "," + tb_b_angle.Text + "," + tb_c_angle.Text + "," + a_tension.Text + "," + b_tension.Text + "," + c_tension.Text + "," + tb_Tid.Text;
-            // This relative path resolves against the working directory. The StreamWriter(string)
-            // constructor overwrites the file, so only the latest calculation is kept.
-            StreamWriter sw = new StreamWriter("trivect_log.txt");
+            // This relative path resolves against the working directory. The StreamWriter(string, true)
+            // constructor appends, so every calculation is kept.
+            StreamWriter sw = new StreamWriter("trivect_log.txt", true);
             sw.WriteLine(LogStringOut);
             sw.Close();
 
