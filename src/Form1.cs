@@ -66,23 +66,31 @@ namespace trivect {
             double[] angles = new double[3];
 
             
-            // Double.Parse uses the current culture and throws on empty or non-numeric text. These
-            // reads sit outside any try block.
-            compass[0] = Double.Parse(a_compass.Text);
-            compass[1] = Double.Parse(b_compass.Text);
-            compass[2] = Double.Parse(c_compass.Text);
+            // Double.Parse uses the current culture and throws on empty or non-numeric text. The
+            // user is then asked for numbers and nothing is calculated.
+            try
+            {
+                compass[0] = Double.Parse(a_compass.Text);
+                compass[1] = Double.Parse(b_compass.Text);
+                compass[2] = Double.Parse(c_compass.Text);
 
-            // All three rope lengths are fixed and equal at 10. Only their ratio matters to the
-            // midpoint calculations.
-            lengths[0] = Double.Parse("10");
-            lengths[1] = Double.Parse("10");
-            lengths[2] = Double.Parse("10");
+                // All three rope lengths are fixed and equal at 10. Only their ratio matters to the
+                // midpoint calculations.
+                lengths[0] = Double.Parse("10");
+                lengths[1] = Double.Parse("10");
+                lengths[2] = Double.Parse("10");
 
-            // The entered angle is turned into an angle from vertical, for example 45 gives 45 and
-            // 30 gives 60. The vertical share below takes the cosine of this value.
-            angles[0] = Double.Parse("90") - Double.Parse(tb_a_angle.Text);
-            angles[1] = Double.Parse("90") - Double.Parse(tb_b_angle.Text);
-            angles[2] = Double.Parse("90") - Double.Parse(tb_c_angle.Text);
+                // The entered angle is turned into an angle from vertical, for example 45 gives 45 and
+                // 30 gives 60. The vertical share below takes the cosine of this value.
+                angles[0] = Double.Parse("90") - Double.Parse(tb_a_angle.Text);
+                angles[1] = Double.Parse("90") - Double.Parse(tb_b_angle.Text);
+                angles[2] = Double.Parse("90") - Double.Parse(tb_c_angle.Text);
+            }
+            catch
+            {
+                MessageBox.Show("Each compass bearing and line angle must be a number.");
+                return;
+            }
             int i;
 
             //normalize the compass bearings
@@ -103,7 +111,11 @@ namespace trivect {
                     // are passed in cyclic order, next then the one after.
                     tension[i] = TVcalc.do_the_T3_routine(lengths[(i + 1) % 3], lengths[(i + 2) % 3], a_compass_bearing, b_compass_bearing, angles[(i + 1) % 3], angles[(i + 2) % 3], angles[(i + 3) % 3], Double.Parse(tb_logWeight.Text));
                 }
-                catch { }
+                catch
+                {
+                    MessageBox.Show("The log weight must be a number.");
+                    return;
+                }
             }
             a_tension.Text = tension[0].ToString();
             b_tension.Text = tension[1].ToString();

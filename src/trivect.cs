@@ -66,7 +66,7 @@ namespace trivect {
                 // The correction is skipped when the ratio is infinite or the product is NaN. This
                 // happens when the denominator is zero, and the result then falls back to
                 // WLP1*sin(a_angle).
-                if (((tmpCalc * (0 - WLP1 * Math.Cos(a_angle))).ToString() != "NaN") && (tmpCalc.ToString() != "Infinity") && (tmpCalc.ToString() != "-Infinity"))
+                if (!Double.IsNaN(tmpCalc * (0 - WLP1 * Math.Cos(a_angle))) && !Double.IsInfinity(tmpCalc))
                 {
                     midpoint = midpoint + (tmpCalc * (0 + WLP1 * Math.Cos(a_angle)));
                 }
@@ -92,7 +92,7 @@ namespace trivect {
 
                 tmpCalc = numerator / denominator;
                 midpoint = (WLP1 / Math.Tan(z_a_angle));
-                if (((tmpCalc * (0 - WLP1 * Math.Cos(aa_angle))).ToString() != "NaN") && (tmpCalc.ToString() != "Infinity") && (tmpCalc.ToString() != "-Infinity"))
+                if (!Double.IsNaN(tmpCalc * (0 - WLP1 * Math.Cos(aa_angle))) && !Double.IsInfinity(tmpCalc))
                 {
                     midpoint = midpoint + (tmpCalc * (0 + WLP1 * Math.Cos(aa_angle)));
                 }

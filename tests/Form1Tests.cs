@@ -27,6 +27,29 @@ namespace trivect.Tests {
             return form.Controls.Find(name, true).Single();
         }
 
+        // Runs the action while a timer closes the message box that it opens, and returns the box's text.
+        static string MessageShownBy(Form form, Action action)
+        {
+            string message = null;
+            using (Timer timer = new Timer())
+            {
+                timer.Interval = 200;
+                timer.Tick += (sender, e) => {
+                    Form box = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f != form);
+                    if (box != null)
+                    {
+                        timer.Stop();
+                        // Mono's MessageBox is a form that keeps its message in this field.
+                        message = (string)box.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(box);
+                        box.Close();
+                    }
+                };
+                timer.Start();
+                action();
+            }
+            return message;
+        }
+
         [Fact]
         public void Calculate_BalancesTheRopes_AndAppendsALogLineEachTime()
         {
@@ -41,6 +64,10 @@ namespace trivect.Tests {
                 Assert.Equal(System.Drawing.Color.Green, Find(form, "tb_totals").BackColor);
 
                 string second = Calculate(form, "T2", "300", "60", "180", "45", "45", "45", "600");
+
+                // A box that is not a number asks for one, and nothing is calculated or logged.
+                Assert.Equal("Each compass bearing and line angle must be a number.", MessageShownBy(form, () => Calculate(form, "T4", "", "60", "180", "45", "45", "45", "600")));
+                Assert.Equal("The log weight must be a number.", MessageShownBy(form, () => Calculate(form, "T5", "300", "60", "180", "45", "45", "45", "x")));
                 Assert.Equal(new[] { first, second }, File.ReadAllLines("trivect_log.txt"));
             }
         }
@@ -66,22 +93,7 @@ namespace trivect.Tests {
                 TextBox weight = (TextBox)Find(form, "tb_logWeight");
                 TextBox length = (TextBox)Find(form, "tb_length");
                 TextBox girth = (TextBox)Find(form, "tb_girth");
-                string message = null;
-                Timer timer = new Timer();
-                timer.Interval = 200;
-                timer.Tick += (sender, e) => {
-                    Form box = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f != form);
-                    if (box != null)
-                    {
-                        timer.Stop();
-                        // Mono's MessageBox is a form that keeps its message in this field.
-                        message = (string)box.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(box);
-                        box.Close();
-                    }
-                };
-                timer.Start();
-                direct.Checked = false;
-                Assert.Equal("Log weight estimation has not been implemented yet.", message);
+                Assert.Equal("Log weight estimation has not been implemented yet.", MessageShownBy(form, () => direct.Checked = false));
                 Assert.True(weight.ReadOnly);
                 Assert.False(length.ReadOnly || girth.ReadOnly);
 
