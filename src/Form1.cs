@@ -76,15 +76,15 @@ namespace trivect {
 
                 // All three rope lengths are fixed and equal at 10. Only their ratio matters to the
                 // midpoint calculations.
-                lengths[0] = Double.Parse("10");
-                lengths[1] = Double.Parse("10");
-                lengths[2] = Double.Parse("10");
+                lengths[0] = 10;
+                lengths[1] = 10;
+                lengths[2] = 10;
 
                 // The entered angle is turned into an angle from vertical, for example 45 gives 45 and
                 // 30 gives 60. The vertical share below takes the cosine of this value.
-                angles[0] = Double.Parse("90") - Double.Parse(tb_a_angle.Text);
-                angles[1] = Double.Parse("90") - Double.Parse(tb_b_angle.Text);
-                angles[2] = Double.Parse("90") - Double.Parse(tb_c_angle.Text);
+                angles[0] = 90 - Double.Parse(tb_a_angle.Text);
+                angles[1] = 90 - Double.Parse(tb_b_angle.Text);
+                angles[2] = 90 - Double.Parse(tb_c_angle.Text);
             }
             catch
             {
@@ -104,8 +104,8 @@ namespace trivect {
                 try
                 {
                     //need to find the compass coordinates to use
-                    double a_compass_bearing = ((compass[(i + 1) % 3] + s_compass[i] + Double.Parse("360")) % Double.Parse("360")) - Double.Parse("270");
-                    double b_compass_bearing = (Double.Parse("90") - ((compass[(i + 2) % 3] + s_compass[i] + 360.0) % 360.0));
+                    double a_compass_bearing = ((compass[(i + 1) % 3] + s_compass[i] + 360) % 360) - 270;
+                    double b_compass_bearing = (90 - ((compass[(i + 2) % 3] + s_compass[i] + 360.0) % 360.0));
 
                     // Rope i is the one being solved, and (i+3)%3 equals i. The other two ropes
                     // are passed in cyclic order, next then the one after.
@@ -123,15 +123,15 @@ namespace trivect {
 
             // The vertical share is tension times cos of the angle from vertical. This is why
             // angles holds 90 minus the entered value.
-            a_vert.Text = (Double.Parse(a_tension.Text) * (Math.Cos(angles[0] * (Math.PI / Double.Parse("180"))))).ToString();
-            b_vert.Text = (Double.Parse(b_tension.Text) * (Math.Cos(angles[1] * (Math.PI / Double.Parse("180"))))).ToString();
-            c_vert.Text = (Double.Parse(c_tension.Text) * (Math.Cos(angles[2] * (Math.PI / Double.Parse("180"))))).ToString();
+            a_vert.Text = (Double.Parse(a_tension.Text) * (Math.Cos(angles[0] * (Math.PI / 180)))).ToString();
+            b_vert.Text = (Double.Parse(b_tension.Text) * (Math.Cos(angles[1] * (Math.PI / 180)))).ToString();
+            c_vert.Text = (Double.Parse(c_tension.Text) * (Math.Cos(angles[2] * (Math.PI / 180)))).ToString();
 
             tb_totals.Text = (Double.Parse(a_vert.Text) + Double.Parse(b_vert.Text) + Double.Parse(c_vert.Text)).ToString();
             double diff = Double.Parse(tb_logWeight.Text) - Double.Parse(tb_totals.Text);
             // The three vertical shares should add up to the log weight. A sum within 5 units
             // either way shows green.
-            if ((diff < Double.Parse("5")) && (diff > Double.Parse("-5")))
+            if ((diff < 5) && (diff > -5))
             {
                 tb_totals.BackColor = System.Drawing.Color.Green;
             }

@@ -12,15 +12,15 @@ namespace trivect {
             double degrees_midpoint = 0;
             double A_tension = 0;
             try{
-                // The compass bearings are turned into radians, and 0.017453292519943295 is
-                // pi/180. The line angles are not passed here; they go only to do_find_midpoint2.
-                meters_magnitude = do_find_midpoint(length_a, length_b, (0.017453292519943295 * a_compass), (0.017453292519943295 * b_compass));
+                // The compass bearings are turned into radians. The line angles are not passed
+                // here; they go only to do_find_midpoint2.
+                meters_magnitude = do_find_midpoint(length_a, length_b, ((Math.PI / 180) * a_compass), ((Math.PI / 180) * b_compass));
                 // Every angle is converted from degrees to radians before the trig calls. z_
                 // angles are measured from vertical and enter through their tangents.
-                feet_magnitude = do_find_midpoint2(length_a, length_b, ((Math.PI / Double.Parse("180")) * a_angle), ((Math.PI / Double.Parse("180")) * b_angle), ((Math.PI / Double.Parse("180")) * a_compass), ((Math.PI / Double.Parse("180")) * b_compass));
+                feet_magnitude = do_find_midpoint2(length_a, length_b, ((Math.PI / 180) * a_angle), ((Math.PI / 180) * b_angle), ((Math.PI / 180) * a_compass), ((Math.PI / 180) * b_compass));
                 // The ratio of the two results gives the angle, converted back to degrees, that
                 // do_calc_T3 takes as its second angle.
-                degrees_midpoint = Math.Atan(meters_magnitude / feet_magnitude) * (Double.Parse("180") / Math.PI);
+                degrees_midpoint = Math.Atan(meters_magnitude / feet_magnitude) * (180 / Math.PI);
 
                 A_tension = do_calc_T3(log_weight, c_angle, degrees_midpoint);
                 // On an exception the method returns an empty string, not a number. Any caller
@@ -40,7 +40,7 @@ namespace trivect {
             double tmpCalc = 0;
             try
             {
-                tmpCalc = Double.Parse("180") - compass_bearing;
+                tmpCalc = 180 - compass_bearing;
             }
             catch { }
             return tmpCalc;
@@ -113,8 +113,8 @@ namespace trivect {
             double deg2 = 0;
 
             try {
-                deg1 = angle1 * (Math.PI / Double.Parse("180"));
-                deg2 = angle2 * (Math.PI / Double.Parse("180"));
+                deg1 = angle1 * (Math.PI / 180);
+                deg2 = angle2 * (Math.PI / 180);
 
                 T3 = W * (Math.Sin(deg2) / ((Math.Cos(deg2) * Math.Sin(deg1)) + (Math.Sin(deg2) * Math.Cos(deg1))));
             }
