@@ -7,25 +7,25 @@ namespace trivect {
         public string do_the_T3_routine(double length_a, double length_b, double a_compass, double b_compass, double a_angle, double b_angle, double c_angle, double log_weight){
             //returns the tension on the T3 line as a string.
             string rtnString = "";
-            double meters_magnitude = 0;
-            double feet_magnitude = 0;
+            double horizontal_midpoint = 0;
+            double vertical_midpoint = 0;
             double degrees_midpoint = 0;
-            double A_tension = 0;
+            double T3_tension = 0;
             try{
                 // The compass bearings are turned into radians. The line angles are not passed
                 // here; they go only to do_find_midpoint2.
-                meters_magnitude = do_find_midpoint(length_a, length_b, ((Math.PI / 180) * a_compass), ((Math.PI / 180) * b_compass));
+                horizontal_midpoint = do_find_midpoint(length_a, length_b, ((Math.PI / 180) * a_compass), ((Math.PI / 180) * b_compass));
                 // Every angle is converted from degrees to radians before the trig calls. z_
                 // angles are measured from vertical and enter through their tangents.
-                feet_magnitude = do_find_midpoint2(length_a, length_b, ((Math.PI / 180) * a_angle), ((Math.PI / 180) * b_angle), ((Math.PI / 180) * a_compass), ((Math.PI / 180) * b_compass));
+                vertical_midpoint = do_find_midpoint2(length_a, length_b, ((Math.PI / 180) * a_angle), ((Math.PI / 180) * b_angle), ((Math.PI / 180) * a_compass), ((Math.PI / 180) * b_compass));
                 // The ratio of the two results gives the angle, converted back to degrees, that
                 // do_calc_T3 takes as its second angle.
-                degrees_midpoint = Math.Atan(meters_magnitude / feet_magnitude) * (180 / Math.PI);
+                degrees_midpoint = Math.Atan(horizontal_midpoint / vertical_midpoint) * (180 / Math.PI);
 
-                A_tension = do_calc_T3(log_weight, c_angle, degrees_midpoint);
+                T3_tension = do_calc_T3(log_weight, c_angle, degrees_midpoint);
                 // On an exception the method returns an empty string, not a number. Any caller
                 // that parses the result has to handle that.
-                rtnString = A_tension.ToString();
+                rtnString = T3_tension.ToString();
             }
             catch { }
             return rtnString;
@@ -109,14 +109,14 @@ namespace trivect {
         private double do_calc_T3(double W, double angle1, double angle2)
         {
             double T3 = 0;
-            double deg1 = 0;
-            double deg2 = 0;
+            double rad1 = 0;
+            double rad2 = 0;
 
             try {
-                deg1 = angle1 * (Math.PI / 180);
-                deg2 = angle2 * (Math.PI / 180);
+                rad1 = angle1 * (Math.PI / 180);
+                rad2 = angle2 * (Math.PI / 180);
 
-                T3 = W * (Math.Sin(deg2) / ((Math.Cos(deg2) * Math.Sin(deg1)) + (Math.Sin(deg2) * Math.Cos(deg1))));
+                T3 = W * (Math.Sin(rad2) / ((Math.Cos(rad2) * Math.Sin(rad1)) + (Math.Sin(rad2) * Math.Cos(rad1))));
             }
             catch { }
             return T3;
